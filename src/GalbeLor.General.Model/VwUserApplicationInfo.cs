@@ -1,0 +1,5 @@
+namespace GalbeLor.General.Model;
+
+public class VwUserApplicationInfo
+{
+}

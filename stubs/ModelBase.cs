@@ -1,0 +1,6 @@
+// Stands in for the Alpata.Model.General library.
+namespace Alpata.Model.General;
+
+public abstract class ModelBase
+{
+}
